@@ -193,5 +193,51 @@ namespace AutoUpdate
             string productVersion = IniFileHelper.ReadValue("POSAgent", "productVersion", iniPath, "");
             return productVersion;
         }
+        /// <summary>
+        /// Kafka gateway endpoint and credentials
+        /// </summary>
+        public static WinService._Kafka.clsConfig KafkaUri()
+        {
+            try
+            {
+                WinService._Kafka.clsConfig config = new WinService._Kafka.clsConfig();
+                config.uri = ReadSeeded("Kafka", "uri", "http://kafka-gateway.example/kafka/api/Produce");
+                config.appId = ReadSeeded("Kafka", "appId", "YOUR_KAFKA_APP_ID");
+                config.appKey = ReadSeeded("Kafka", "appKey", "YOUR_KAFKA_APP_KEY");
+                return config;
+            }
+            catch (Exception ex)
+            {
+                _LogHelper.WriteLogError("_Config.KafkaUri : " + ex.Message.ToString());
+                throw;
+            }
+        }
+        /// <summary>
+        /// Dashboard API app_id
+        /// </summary>
+        public static string API_app_id()
+        {
+            return ReadSeeded("API", "app_id", "YOUR_API_APP_ID");
+        }
+        /// <summary>
+        /// Dashboard API app_key
+        /// </summary>
+        public static string API_app_key()
+        {
+            return ReadSeeded("API", "app_key", "YOUR_API_APP_KEY");
+        }
+        /// <summary>
+        /// Reads a key, writing its default into Config.ini when it is missing.
+        /// </summary>
+        private static string ReadSeeded(string section, string key, string defaultValue)
+        {
+            string value = IniFileHelper.ReadValue(section, key, iniPath, "");
+            if (value == "")
+            {
+                value = defaultValue;
+                IniFileHelper.WriteValue(section, key, value, iniPath);
+            }
+            return value;
+        }
     }
 }

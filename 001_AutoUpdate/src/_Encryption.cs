@@ -12,8 +12,8 @@ namespace AutoUpdate
     /// </summary>
     static class _Encryption
     {
-        private static string aes_key = "<AES_KEY_HEX>";
-        private static string aes_iv = "<AES_IV_HEX>";
+        private static string aes_key = "a696bdb14c54a39d6b4ea00d68fe03c9340125cafbec3622495abcceac2cf613";
+        private static string aes_iv = "390f6d54bf89e97d7ee57fa37064191b";
 
         private static byte[] FromHex(string hex)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Globalization;
 
 namespace AutoUpdate
@@ -79,6 +80,13 @@ namespace AutoUpdate
             {
                 return "";
             }
+        }
+        /// <summary>
+        /// The whole DataSet as JSON, each table as an array under its own name.
+        /// </summary>
+        public static string DataSetToJson(DataSet dataSet)
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(dataSet, Newtonsoft.Json.Formatting.None);
         }
     }
 }

@@ -41,9 +41,10 @@ namespace WinService
         public static void KafkaProcess()
         {
             #region Create Table Kafka
-            // Runs only in a call that falls within second 0 of a minute, so the existence check
-            // and CREATE TABLE happen at most a few times a minute rather than on every pass.
-            if (DateTime.Now.Second == 0) { CreateTableKAfka(); }
+            // Runs only in a call that falls within second 0 of a minute, so the existence check,
+            // CREATE TABLE and history cleanup happen at most a few times a minute rather than on
+            // every pass.
+            if (DateTime.Now.Second == 0) { CreateTableKAfka(); ClearKafkaHistory(); }
             #endregion
 
             #region Gennerate Data Index
