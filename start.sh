@@ -1,12 +1,30 @@
 #!/usr/bin/env bash
-# Builds WinService.exe and runs it as a service under mono-service until stopped (Ctrl+C or SIGTERM).
+# Builds WinService.exe, starts the stand-ins on this machine, points Config.ini at them and runs the
+# service under mono-service until stopped (Ctrl+C or SIGTERM).
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 002_WinService/WinService.csproj -c Release
-run=002_WinService/bin/Release/net48
+top=$PWD
+dotnet build WinService.sln -c Release
+run=$top/002_WinService/bin/Release/net48
+pids=()
+stop() { kill -TERM "${pids[@]}" 2>/dev/null || true; wait || true; }
+trap stop EXIT
+trap 'exit 0' INT TERM
+wait_port() { for _ in $(seq 100); do (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0; sleep 0.2; done; echo "port $1 did not open"; return 1; }
+
+# SQL Server stand-in: the POS database in $run/pos.db (SQLite), made from stubs/SqlServerStub/schema.sql when new.
+dotnet stubs/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll 14330 "$run/pos.db" & pids+=($!)
+wait_port 14330
+
 cd "$run"
+# Each start writes these keys; the program seeds every other key with its default.
+cat > Config.ini <<INI
+[Database]
+Host=127.0.0.1,14330
+INI
 # The log root "D:\Program Files\POSAgent" is relative here, so its folders live under the run folder.
 mkdir -p "D:/Program Files/POSAgent/POSAgentAutoUpdate/"{Event,Error,Sql,LogHelper2}
 export MONO_IOMAP=all
-echo "Service running in $PWD; logs in $PWD/D:/Program Files/POSAgent/POSAgentAutoUpdate"
-exec mono-service --no-daemon -l:"$PWD/winservice.lock" WinService.exe
+echo "Service running in $run; logs in $run/D:/Program Files/POSAgent/POSAgentAutoUpdate"
+mono-service --no-daemon -l:"$run/winservice.lock" WinService.exe & pids=($! "${pids[@]}")
+wait "${pids[0]}"
