@@ -14,13 +14,28 @@ wait_port() { for _ in $(seq 100); do (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/nu
 
 # SQL Server stand-in: the POS database in $run/pos.db (SQLite), made from stubs/SqlServerStub/schema.sql when new.
 dotnet stubs/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll 14330 "$run/pos.db" & pids+=($!)
-wait_port 14330
+# Kafka gateway and dashboard API stand-in: messages, dashboard rows and devices land in $run/http.
+dotnet stubs/HttpStub/bin/Release/net10.0/HttpStub.dll 18080 "$run/http" local-kafka-app local-kafka-key local-api-id local-api-key & pids+=($!)
+# S3: moto's server, with the backup bucket.
+python3 -m moto.server -H 127.0.0.1 -p 14566 > "$run/moto.log" 2>&1 & pids+=($!)
+wait_port 14330; wait_port 18080; wait_port 14566
+AWS_ACCESS_KEY_ID=local AWS_SECRET_ACCESS_KEY=local aws --endpoint-url http://127.0.0.1:14566 --region ap-southeast-1 s3 mb s3://ke-db-shop-backup
 
 cd "$run"
 # Each start writes these keys; the program seeds every other key with its default.
 cat > Config.ini <<INI
 [Database]
 Host=127.0.0.1,14330
+[Kafka]
+uri=http://127.0.0.1:18080/kafka/api/Produce
+appId=local-kafka-app
+appKey=local-kafka-key
+[API]
+url=http://127.0.0.1:18080/dashboard/api/
+app_id=local-api-id
+app_key=local-api-key
+[S3]
+ServiceURL=http://127.0.0.1:14566
 INI
 # The log root "D:\Program Files\POSAgent" is relative here, so its folders live under the run folder.
 mkdir -p "D:/Program Files/POSAgent/POSAgentAutoUpdate/"{Event,Error,Sql,LogHelper2}

@@ -227,6 +227,20 @@ namespace AutoUpdate
             return ReadSeeded("API", "app_key", "YOUR_API_APP_KEY");
         }
         /// <summary>
+        /// Dashboard API base URL; Dashboard and Devices/{branch_id} are appended to it
+        /// </summary>
+        public static string API_url()
+        {
+            return ReadSeeded("API", "url", "http://dashboard-api.example/dashboard/api/");
+        }
+        /// <summary>
+        /// S3 ServiceURL for the backup upload
+        /// </summary>
+        public static string S3_ServiceURL()
+        {
+            return ReadSeeded("S3", "ServiceURL", "https://s3-ap-southeast-1.amazonaws.com");
+        }
+        /// <summary>
         /// Reads a key, writing its default into Config.ini when it is missing.
         /// </summary>
         private static string ReadSeeded(string section, string key, string defaultValue)

@@ -115,7 +115,7 @@ namespace WinService
                     AmazonS3Client crm_client;
 
                     AmazonS3Config s3Config = new AmazonS3Config();
-                    s3Config.ServiceURL = "https://s3-ap-southeast-1.amazonaws.com";
+                    s3Config.ServiceURL = _Config.S3_ServiceURL();
 
                     crm_client = new AmazonS3Client(accessKey, secretKey, s3Config);
                     if (crm_client != null)
@@ -757,7 +757,7 @@ namespace WinService
             {
 
 
-                string api_url = "http://dashboard-api.example/dashboard/api/Dashboard";
+                string api_url = _Config.API_url() + "Dashboard";
                 _LogFile.WriteLogEvent("Web Api URL:" + api_url);
                 HttpWebRequest request = WebRequest.Create(new Uri(api_url)) as HttpWebRequest;
                 request.Method = "POST";
@@ -851,7 +851,7 @@ namespace WinService
                     json.Append("\"user_online_datetime\":\"" + tb.Rows[i]["user_online_datetime"].ToString() + "\"");
                     json.Append(" }");
 
-                    string api_url = "http://dashboard-api.example/dashboard/api/Devices/" + branch_id;
+                    string api_url = _Config.API_url() + "Devices/" + branch_id;
                     ret = SyncApiDevices(json.ToString(), api_url);
                     }
                 }

@@ -100,7 +100,16 @@ class Engine
                     vars[assign.Groups[1].Value] = Scalar("SELECT " + assign.Groups[2].Value, vars);
                 }
                 else if (Regex.IsMatch(statement, @"^SET\s+\w+", RegexOptions.IgnoreCase)) { }
-                else { results.Add(Run(Rewrite(statement), vars)); }
+                else
+                {
+                    Result result = Run(Rewrite(statement), vars);
+                    // SQLite has no boolean: a column made by CAST(x AS bit) is sent as bit.
+                    foreach (Match bit in Regex.Matches(statement, @"\bAS\s+BIT\s*\)\s*(?:AS\s+)?\[?(\w+)\]?", RegexOptions.IgnoreCase))
+                    {
+                        result.Columns?.Where(c => c.Name.Equals(bit.Groups[1].Value, StringComparison.OrdinalIgnoreCase)).ToList().ForEach(c => c.Type = ColumnType.Bit);
+                    }
+                    results.Add(result);
+                }
             }
             return results;
         }
@@ -163,9 +172,10 @@ class Engine
         else if (!inferred && decl.Contains("INT")) { column.Type = ColumnType.Int32; }
         else if (!inferred && (decl.Contains("DEC") || decl.Contains("NUMERIC") || decl.Contains("MONEY")))
         {
-            Match scale = Regex.Match(decl, @",\s*(\d+)");
+            // The declared scale is not passed on by SQLite, so it is taken from the values (at least 2).
             column.Type = ColumnType.Decimal;
-            column.Scale = scale.Success ? byte.Parse(scale.Groups[1].Value) : (byte)(decl.Contains("MONEY") ? 4 : 0);
+            column.Scale = (byte)Math.Min(10, present.Select(v => System.Convert.ToDecimal(v, Inv).ToString(Inv).Split('.').Skip(1).FirstOrDefault("").Length).DefaultIfEmpty(0).Max());
+            column.Scale = Math.Max(column.Scale, (byte)2);
         }
         else if (!inferred && (decl.Contains("REAL") || decl.Contains("FLOA") || decl.Contains("DOUB"))) { column.Type = ColumnType.Float; }
         else if (!inferred && (decl.Contains("CHAR") || decl.Contains("TEXT"))) { column.Type = ColumnType.NVarChar; }

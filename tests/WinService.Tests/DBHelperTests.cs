@@ -14,7 +14,7 @@ namespace WinService.Tests
 
         public DBHelperTests()
         {
-            TestFolders.UseDatabase();
+            TestFolders.UseStandIns();
         }
 
         [Fact]

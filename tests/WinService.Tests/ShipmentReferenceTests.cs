@@ -6,7 +6,7 @@ namespace WinService.Tests
     {
         public ShipmentReferenceTests()
         {
-            TestFolders.UseDatabase();
+            TestFolders.UseStandIns();
             _DBHelper.Execute("delete from tb_ShipmentReference; delete from tb_Shipment; delete from tb_EOD;");
         }
 

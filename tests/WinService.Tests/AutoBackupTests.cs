@@ -1,0 +1,49 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Amazon.S3;
+using Newtonsoft.Json.Linq;
+
+namespace WinService.Tests
+{
+    public class AutoBackupTests
+    {
+        public AutoBackupTests()
+        {
+            TestFolders.UseStandIns();
+            _DBHelper.Execute("delete from tb_Profile; delete from tb_Devices; delete from tb_User; delete from tb_ReceiptHead; delete from tb_tmp_dashboard; delete from tb_tmp_auto_backup");
+            _DBHelper.Execute("insert into tb_Profile (BranchID, BranchName) values ('B001', 'Test branch')");
+        }
+
+        [Fact]
+        public void DashboardPassPutsDevicesUploadsTheBackupAndPostsTheDashboardRow()
+        {
+            _DBHelper.Execute("insert into tb_User (UserID, UserName, LastLogin) values ('U1', 'Somchai', '2026-12-01 08:30:00.000')");
+            _DBHelper.Execute("insert into tb_Devices (MacAddress, ComputerName, TerminalID, CounterNo, CounterName, EDCType, UserID) values ('AA-BB-CC', 'POS1', 'T1', 1, 'Counter 1', 'BBL', 'U1')");
+            _DBHelper.Execute("insert into tb_ReceiptHead (ReceiptNo, ReceiptDate, PaymentType, TotalAmount) values ('R100', GETDATE(), 'CASH', 120.5)");
+
+            _AutoBackup.ProcessDashboard();
+
+            JObject device = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(TestFolders.HttpData, "devices.json")))["AA-BB-CC"];
+            Assert.Equal("B001", (string)device["branch_id"]);
+            Assert.Equal("Somchai", (string)device["user_online_name"]);
+            Assert.Equal("2026-12-01 08:30:00", (string)device["user_online_datetime"]);
+
+            DataTable dashboard = _DBHelper.OpenDataTable("select running, receipt, cash, sync_to_aws from tb_tmp_dashboard", "tb");
+            Assert.Single(dashboard.Rows);
+            Assert.Equal(1, dashboard.Rows[0]["receipt"]);
+            Assert.Equal(true, dashboard.Rows[0]["sync_to_aws"]);
+            JObject posted = JObject.Parse(File.ReadAllLines(Path.Combine(TestFolders.HttpData, "dashboard.jsonl")).Last());
+            Assert.Equal((int)dashboard.Rows[0]["running"], (int)posted["ref_id"]);
+            Assert.Equal(120.5m, (decimal)posted["cash"]);
+
+            DataTable backup = _DBHelper.OpenDataTable("select filename, upload_success_date from tb_tmp_auto_backup", "tb");
+            Assert.Single(backup.Rows);
+            Assert.IsType<DateTime>(backup.Rows[0]["upload_success_date"]);
+            string key = "B001/" + DateTime.Now.ToString("yyyy-MM-dd") + "/" + backup.Rows[0]["filename"];
+            var s3 = new AmazonS3Client("test", "test", new AmazonS3Config { ServiceURL = "http://127.0.0.1:14567" });
+            Assert.Contains(key, s3.ListObjects("ke-db-shop-backup", "B001/").S3Objects.Select(o => o.Key));
+        }
+    }
+}
