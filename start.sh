@@ -14,7 +14,7 @@ wait_port() { for _ in $(seq 100); do (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/nu
 
 # SQL Server stand-in: the POS database in $run/pos.db (SQLite), made from stubs/SqlServerStub/schema.sql when new.
 dotnet stubs/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll 14330 "$run/pos.db" & pids+=($!)
-# Kafka gateway and dashboard API stand-in: messages, dashboard rows and devices land in $run/http.
+# Kafka gateway, dashboard API and EDI SOAP stand-in: messages, dashboard rows and devices land in $run/http.
 dotnet stubs/HttpStub/bin/Release/net10.0/HttpStub.dll 18080 "$run/http" local-kafka-app local-kafka-key local-api-id local-api-key & pids+=($!)
 # S3: moto's server, with the backup bucket.
 python3 -m moto.server -H 127.0.0.1 -p 14566 > "$run/moto.log" 2>&1 & pids+=($!)
@@ -37,6 +37,8 @@ app_key=local-api-key
 [S3]
 ServiceURL=http://127.0.0.1:14566
 INI
+# The EDI SOAP client reads its address from WinService.exe.config: point it at the HTTP stand-in.
+sed -i 's#<value>[^<]*EDIServices.svc</value>#<value>http://127.0.0.1:18080/edi/EDIServices.svc</value>#' WinService.exe.config
 # The log root "D:\Program Files\POSAgent" is relative here, so its folders live under the run folder.
 mkdir -p "D:/Program Files/POSAgent/POSAgentAutoUpdate/"{Event,Error,Sql,LogHelper2}
 export MONO_IOMAP=all

@@ -11,7 +11,7 @@ trap 'kill "${pids[@]}" 2>/dev/null || true; rm -rf "$data"' EXIT
 wait_port() { for _ in $(seq 100); do (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0; sleep 0.2; done; echo "port $1 did not open"; return 1; }
 # SQL Server stand-in for the tests (TestFolders.UseStandIns points their Config.ini at these ports).
 dotnet stubs/SqlServerStub/bin/Debug/net10.0/SqlServerStub.dll 14331 "$data/pos.db" & pids+=($!)
-# Kafka gateway and dashboard API stand-in, with the keys that the tests' Config.ini carries.
+# Kafka gateway, dashboard API and EDI SOAP stand-in, with the keys that the tests' Config.ini carries.
 export WINSERVICE_HTTP_DATA="$data/http"
 dotnet stubs/HttpStub/bin/Debug/net10.0/HttpStub.dll 18081 "$WINSERVICE_HTTP_DATA" test-app test-key api-id api-key & pids+=($!)
 # S3: moto's server, with the backup bucket.

@@ -2,6 +2,7 @@
 //   POST /kafka/...                   Kafka REST gateway: checks AppId/AppKey, appends each message to kafka.jsonl
 //   POST /dashboard/api/Dashboard     dashboard API: checks app_id/app_key, appends each row to dashboard.jsonl
 //   PUT  /dashboard/api/Devices/{id}  dashboard API: keeps each device by mac_address in devices.json
+//   POST /edi/...                     EDI SOAP 1.1 service (see Edi.cs)
 // Usage: HttpStub <port> <data folder> <kafka AppId> <kafka AppKey> <api app_id> <api app_key>
 using System.Net;
 using System.Text;
@@ -39,6 +40,11 @@ static class Program
         string path = request.Url!.AbsolutePath;
         string method = request.HttpMethod;
         if (method == "POST" && path.StartsWith("/kafka/", StringComparison.OrdinalIgnoreCase)) { Kafka(context, body); }
+        else if (method == "POST" && path.StartsWith("/edi/", StringComparison.OrdinalIgnoreCase))
+        {
+            (int status, string xml) = Edi.Answer(request.Headers["SOAPAction"], body);
+            Reply(context, status, xml, "text/xml; charset=utf-8");
+        }
         else if (method == "POST" && path.EndsWith("/dashboard/api/Dashboard", StringComparison.OrdinalIgnoreCase))
         {
             if (request.Headers["app_id"] != keys[2] || request.Headers["app_key"] != keys[3]) { Reply(context, 401, "{\"message\":\"unauthorized\"}"); return; }
@@ -80,11 +86,11 @@ static class Program
         catch (JsonException) { return null; }
     }
 
-    static void Reply(HttpListenerContext context, int status, string body)
+    static void Reply(HttpListenerContext context, int status, string body, string contentType = "application/json")
     {
         byte[] bytes = Encoding.UTF8.GetBytes(body);
         context.Response.StatusCode = status;
-        context.Response.ContentType = "application/json";
+        context.Response.ContentType = contentType;
         context.Response.ContentLength64 = bytes.Length;
         context.Response.OutputStream.Write(bytes);
         context.Response.Close();

@@ -492,6 +492,38 @@ namespace WinService.SelbeRix {
             // async wrappers.
             this.RALRIVEX_Topup_SyncAsync(InputParameter, null);
         }
+        
+        public void RALRIVEX_Topup_SyncAsync(RALRIVEX_Topup_Sync_Input InputParameter, object userState) {
+            if ((this.RALRIVEX_Topup_SyncOperationCompleted == null)) {
+                this.RALRIVEX_Topup_SyncOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRALRIVEX_Topup_SyncOperationCompleted);
+            }
+            this.InvokeAsync("RALRIVEX_Topup_Sync", new object[] {
+                        InputParameter}, this.RALRIVEX_Topup_SyncOperationCompleted, userState);
+        }
+        
+        private void OnRALRIVEX_Topup_SyncOperationCompleted(object arg) {
+            if ((this.RALRIVEX_Topup_SyncCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RALRIVEX_Topup_SyncCompleted(this, new RALRIVEX_Topup_SyncCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// A service on localhost at port 1024 or above is a local development one, which the
+        /// constructor calls with the default credentials.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 
 }
