@@ -17,7 +17,11 @@ namespace WinService
             ServiceName = "WinService";
             // The timer is restarted only after a pass ends, so two passes never overlap.
             timer.AutoReset = false;
-            timer.Elapsed += (sender, e) => Pass();
+            timer.Elapsed += (sender, e) =>
+            {
+                Pass();
+                if (!stopping) { timer.Start(); }
+            };
         }
 
         protected override void OnStart(string[] args)
@@ -42,7 +46,6 @@ namespace WinService
             Run(_Kafka.KafkaProcess);
             Run(_ShipmentReference.Process);
             Run(_AutoBackup.ProcessDashboard);
-            if (!stopping) { timer.Start(); }
         }
 
         private static void Run(Action job)

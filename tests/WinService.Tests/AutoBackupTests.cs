@@ -16,14 +16,22 @@ namespace WinService.Tests
             _DBHelper.Execute("insert into tb_Profile (BranchID, BranchName) values ('B001', 'Test branch')");
         }
 
+        /// <summary>
+        /// The first pass of a process runs every job: devices, sp_get_dashboard and the backup run
+        /// once per process, so this is the one test that makes a pass.
+        /// </summary>
         [Fact]
-        public void DashboardPassPutsDevicesUploadsTheBackupAndPostsTheDashboardRow()
+        public void AServicePassEncryptsShipmentsPutsDevicesUploadsTheBackupAndPostsTheDashboardRow()
         {
+            _DBHelper.Execute("delete from tb_ShipmentReference; delete from tb_Shipment");
+            _DBHelper.Execute("insert into tb_Shipment (Consignment_No, IDCard, Created_Date) values ('C7', '1103700123456', GETDATE()); insert into tb_ShipmentReference (Consignment_No) values ('C7')");
             _DBHelper.Execute("insert into tb_User (UserID, UserName, LastLogin) values ('U1', 'Somchai', '2026-12-01 08:30:00.000')");
             _DBHelper.Execute("insert into tb_Devices (MacAddress, ComputerName, TerminalID, CounterNo, CounterName, EDCType, UserID) values ('AA-BB-CC', 'POS1', 'T1', 1, 'Counter 1', 'BBL', 'U1')");
             _DBHelper.Execute("insert into tb_ReceiptHead (ReceiptNo, ReceiptDate, PaymentType, TotalAmount) values ('R100', GETDATE(), 'CASH', 120.5)");
 
-            _AutoBackup.ProcessDashboard();
+            new Service1().Pass();
+
+            Assert.Equal(true, _DBHelper.OpenDataTable("select processed from tb_ShipmentReference where Consignment_No = 'C7'", "tb").Rows[0][0]);
 
             JObject device = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(TestFolders.HttpData, "devices.json")))["AA-BB-CC"];
             Assert.Equal("B001", (string)device["branch_id"]);

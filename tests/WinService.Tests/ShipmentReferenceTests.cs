@@ -13,6 +13,8 @@ namespace WinService.Tests
         private static DataTable Shipments() =>
             _DBHelper.OpenDataTable("select s.Consignment_No, s.IDCard, r.processed from tb_Shipment as s left join tb_ShipmentReference as r on r.Consignment_No = s.Consignment_No order by s.Consignment_No", "tb");
 
+        private static int QueuedCount() => _DBHelper.OpenDataTable("select * from tb_ShipmentReference", "tb").Rows.Count;
+
         [Fact]
         public void PendingShipmentsGetTheirIdCardEncryptedAndAreMarkedProcessed()
         {
@@ -37,8 +39,13 @@ namespace WinService.Tests
             _DBHelper.Execute("insert into tb_EOD (ReportDate) values ('2026-03-01 00:00:00'), ('2026-03-10 00:00:00')");
             _DBHelper.Execute("insert into tb_Shipment (Consignment_No, Created_Date) values ('S1', '2026-03-08 23:59:00'), ('S2', '2026-03-09 08:00:00'), ('S3', '2026-03-10 09:00:00')");
 
+            // The count of empty passes lives for the process: run to a first refill, so that the
+            // count starts again at 0.
+            for (int i = 0; i < 11 && QueuedCount() == 0; i++) { _ShipmentReference.Process(); }
+            _DBHelper.Execute("delete from tb_ShipmentReference");
+
             for (int i = 0; i < 10; i++) { _ShipmentReference.Process(); }
-            Assert.Equal(0, _DBHelper.OpenDataTable("select * from tb_ShipmentReference", "tb").Rows.Count);
+            Assert.Equal(0, QueuedCount());
 
             _ShipmentReference.Process();
 
