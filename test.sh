@@ -18,4 +18,4 @@ dotnet stubs/HttpStub/bin/Debug/net10.0/HttpStub.dll 18081 "$WINSERVICE_HTTP_DAT
 python3 -m moto.server -H 127.0.0.1 -p 14567 > "$data/moto.log" 2>&1 & pids+=($!)
 wait_port 14331; wait_port 18081; wait_port 14567
 AWS_ACCESS_KEY_ID=test AWS_SECRET_ACCESS_KEY=test aws --endpoint-url http://127.0.0.1:14567 --region ap-southeast-1 s3 mb s3://ke-db-shop-backup
-dotnet test WinService.sln --no-build
+dotnet test WinService.sln --no-build "$@"

@@ -4,7 +4,7 @@
 CREATE TABLE tb_Profile (BranchID varchar(20), BranchName nvarchar(100), Sender_HomeAddress nvarchar(200), Sender_Road nvarchar(100),
   Sender_District nvarchar(100), Sender_Amphur nvarchar(100), Sender_Province nvarchar(100), Sender_PostalCode varchar(10),
   TaxID varchar(20), DMSID varchar(20), none_shipment_TaxID varchar(20), fc_vatable bit, taxInvoiceNo_From_Server bit,
-  ERP_ID varchar(20), branch_type varchar(20));
+  ERP_ID varchar(20), branch_type varchar(20), line_token_cancel_receipt varchar(100));
 CREATE TABLE tb_User (UserID varchar(20), UserName nvarchar(100), LastLogin datetime);
 CREATE TABLE tb_Devices (MacAddress varchar(50), ComputerName varchar(50), TerminalID varchar(20), CounterNo int,
   CounterName nvarchar(50), EDCType varchar(20), UserID varchar(20));

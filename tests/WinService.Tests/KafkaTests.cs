@@ -75,6 +75,47 @@ namespace WinService.Tests
             Assert.NotEqual(true, queue.Rows[0]["Exported"]);
             Assert.Equal(1, queue.Rows[0]["RetryCount"]);
             Assert.False(File.Exists(messages));
+            string log = File.ReadAllText(TestFolders.LogRoot + "Event/Evn" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            Assert.EndsWith("statusCode : 401", log.Substring(0, log.LastIndexOf("statusCode : ") + 16));
+        }
+
+        [Fact]
+        public void ASecondRetryWaitsForItsMinuteTier()
+        {
+            _DBHelper.Execute("insert into tb_ReceiptHead (ReceiptNo, ReceiptDate) values ('R003', GETDATE())");
+            _DBHelper.Execute("insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate, RetryCount, RetryDate) values (3, 'ReceiptCancelInfo', 'R003', GETDATE(), 2, DATEADD(second, -10, GETDATE()))");
+
+            _Kafka.KafkaProcess();
+            Assert.NotEqual(true, Queue().Rows[0]["Exported"]);
+            Assert.False(File.Exists(messages));
+
+            _DBHelper.Execute("update tb_Export_Kafka set RetryDate = DATEADD(minute, -2, GETDATE())");
+            _Kafka.KafkaProcess();
+
+            Assert.Equal(true, Queue().Rows[0]["Exported"]);
+            Assert.Equal("R003", (string)JObject.Parse(File.ReadAllLines(messages).Single())["MessageIndex"]);
+        }
+
+        [Fact]
+        public void AnUnknownDataTypeIsMarkedExportedWithoutSending()
+        {
+            _DBHelper.Execute("insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) values (4, 'tb_Unknown', 'X1', GETDATE())");
+
+            _Kafka.KafkaProcess();
+
+            Assert.Equal(true, Queue().Rows[0]["Exported"]);
+            Assert.False(File.Exists(messages));
+        }
+
+        [Fact]
+        public void ClearKafkaHistoryDeletesQueueRowsOverThreeDaysOld()
+        {
+            _DBHelper.Execute("insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) values (1, 'ReceiptInfo', 'OLD', DATEADD(day, -4, GETDATE()))");
+            _DBHelper.Execute("insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) values (2, 'ReceiptInfo', 'NEW', DATEADD(day, -2, GETDATE()))");
+
+            typeof(_Kafka).GetMethod("ClearKafkaHistory", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+            Assert.Equal(new[] { "NEW" }, Queue().Rows.Cast<DataRow>().Select(r => r["DataIndex"].ToString()));
         }
     }
 }

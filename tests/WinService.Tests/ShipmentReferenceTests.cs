@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 
 namespace WinService.Tests
 {
@@ -52,6 +53,28 @@ namespace WinService.Tests
             DataTable queued = _DBHelper.OpenDataTable("select Consignment_No from tb_ShipmentReference", "tb");
             Assert.Single(queued.Rows);
             Assert.Equal("S1", queued.Rows[0][0]);
+        }
+
+        [Fact]
+        public void Every601stPassLogsTheThreeCounts()
+        {
+            string log = TestFolders.LogRoot + "Event/Evn" + System.DateTime.Now.ToString("yyyyMMdd") + ".txt";
+            System.Func<int> reports = () => System.Text.RegularExpressions.Regex.Matches(System.IO.File.ReadAllText(log), "Report Shipment Reference").Count;
+            _LogHelper.WriteLogEvent("counting passes");
+            // The pass count lives for the process: run to a first report, so that it starts at 0.
+            int before = reports();
+            for (int i = 0; i < 601 && reports() == before; i++) { _ShipmentReference.Process(); }
+            _DBHelper.Execute("insert into tb_EOD (ReportDate) values ('2026-03-10 00:00:00')");
+            _DBHelper.Execute("insert into tb_Shipment (Consignment_No, Created_Date) values ('S1', '2026-03-01 10:00:00'), ('S2', '2026-03-10 10:00:00')");
+            _DBHelper.Execute("insert into tb_ShipmentReference (Consignment_No, processed) values ('S1', 1)");
+            before = reports();
+
+            for (int i = 0; i < 600; i++) { _ShipmentReference.Process(); }
+            Assert.Equal(before, reports());
+            _ShipmentReference.Process();
+
+            Assert.Equal(before + 1, reports());
+            Assert.EndsWith("Report Shipment Reference : {\"result\":[{\"ToBeProcess\":1,\"AlreadyProcess\":1,\"AllRecords\":2}]}", System.IO.File.ReadAllLines(log).Last(l => l.Contains("Report Shipment Reference")));
         }
     }
 }
