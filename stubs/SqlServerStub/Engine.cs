@@ -1,7 +1,6 @@
 // Stand-in for SQL Server (not the real server): runs the T-SQL that WinService sends on SQLite,
 // rewriting the forms that the project's statements use.
 using System.Globalization;
-using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 

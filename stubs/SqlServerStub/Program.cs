@@ -164,7 +164,7 @@ class Session
     private byte[] Batch(string sql)
     {
         try { return Results(engine.Execute(sql, new()), false); }
-        catch (SqlError ex) { return Error(ex.Message, 0xFD); }
+        catch (Exception ex) { return Error(ex.Message, 0xFD); }
     }
 
     private byte[] Rpc(byte[] m)
@@ -202,7 +202,7 @@ class Session
             w.Bytes(Done(0xFE, 0, 0));
             return w.ToArray();
         }
-        catch (SqlError ex) { return Error(ex.Message, 0xFE); }
+        catch (Exception ex) { return Error(ex.Message, 0xFE); }
     }
 
     private static byte[] Error(string message, byte doneToken)
