@@ -22,10 +22,14 @@ wait_port 14330; wait_port 18080; wait_port 14566
 AWS_ACCESS_KEY_ID=local AWS_SECRET_ACCESS_KEY=local aws --endpoint-url http://127.0.0.1:14566 --region ap-southeast-1 s3 mb s3://ke-db-shop-backup
 
 cd "$run"
+# The database login has no default: it is stored AES-encrypted, made here by the program's own _Encryption.
+encrypt() { csharp -r:./WinService.exe -e "Console.Write(Type.GetType(\"AutoUpdate._Encryption, WinService\").GetMethod(\"AES_encrypt\").Invoke(null, new object[] { \"$1\" }))"; }
 # Each start writes these keys; the program seeds every other key with its default.
 cat > Config.ini <<INI
 [Database]
 Host=127.0.0.1,14330
+UserID=$(encrypt local-db-user)
+Password=$(encrypt local-db-password)
 [Kafka]
 uri=http://127.0.0.1:18080/kafka/api/Produce
 appId=local-kafka-app

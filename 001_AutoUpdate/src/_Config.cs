@@ -139,8 +139,9 @@ namespace AutoUpdate
         /// </summary>
         public static string ConnectionString()
         {
-            // Each missing key is written back with its default, so the first call fills in the
-            // Database section of Config.ini.
+            // Host and Category are written back with their defaults when missing. UserID and
+            // Password have no default: the install writes them, and without them no connection
+            // string is made.
             try
             {
                 string host = IniFileHelper.ReadValue("Database", "Host", iniPath, "");
@@ -162,15 +163,13 @@ namespace AutoUpdate
                 {
                     // UserID and Password are stored encrypted and must hold Base64 produced by
                     // AES_encrypt; a plain-text value in the file makes AES_decrypt throw.
-                    userid = _Encryption.AES_encrypt("sa");
-                    IniFileHelper.WriteValue("Database", "UserID", userid, iniPath);
+                    throw new Exception("Database UserID is not set in Config.ini");
                 }
 
                 string pwd = IniFileHelper.ReadValue("Database", "Password", iniPath, "");
                 if (pwd == "")
                 {
-                    pwd = _Encryption.AES_encrypt("1234");
-                    IniFileHelper.WriteValue("Database", "Password", pwd, iniPath);
+                    throw new Exception("Database Password is not set in Config.ini");
                 }
 
                 // Values are concatenated unescaped, so a semicolon inside any of them would split

@@ -54,7 +54,7 @@ namespace AutoUpdate
             {
                 // The format must match exactly, for example "2024-01-31 08:05:00" with
                 // "yyyy-MM-dd HH:mm:ss".
-                var dtDateTime = DateTime.ParseExact(strDateTime, strFormat, new CultureInfo("en-CA"));
+                var dtDateTime = DateTime.ParseExact(strDateTime, strFormat, new CultureInfo("en-US"));
                 return dtDateTime;
             }
             catch

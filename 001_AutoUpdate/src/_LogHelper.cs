@@ -13,6 +13,10 @@ namespace AutoUpdate
         /// </summary>
         private static short logKeepDate = 7;
         /// <summary>
+        /// The day each log folder was last pruned.
+        /// </summary>
+        private static System.Collections.Concurrent.ConcurrentDictionary<string, DateTime> lastDeleteDate = new System.Collections.Concurrent.ConcurrentDictionary<string, DateTime>();
+        /// <summary>
         /// Evaluated when the type is first used, which creates the log root directory at that
         /// point.
         /// </summary>
@@ -27,7 +31,7 @@ namespace AutoUpdate
                 string logPathEvent = logPath + @"\POSAgentAutoUpdate\Event";
                 if (!Directory.Exists(logPathEvent)) { Directory.CreateDirectory(logPathEvent); }
 
-                // Pruning runs before each write, but only takes effect in the rare calls
+                // Pruning is checked before each write and runs once a day per folder, as
                 // described in DeleteLogHelper.
                 DeleteLogHelper(logPathEvent);
                 logPathEvent = logPathEvent + @"\Evn" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
@@ -99,11 +103,17 @@ namespace AutoUpdate
                 // FileShare.ReadWrite lets the log be read or appended by others while it is open;
                 // Append creates the file if it is missing.
                 FileStream sw = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-                stream.WriteTo(sw);
-                sw.Close();
-                stream.Close();
-                sw.Dispose();
-                stream.Dispose();
+                try
+                {
+                    stream.WriteTo(sw);
+                }
+                finally
+                {
+                    sw.Close();
+                    stream.Close();
+                    sw.Dispose();
+                    stream.Dispose();
+                }
                 return true;
             }
             catch (Exception)
@@ -127,11 +137,17 @@ namespace AutoUpdate
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(txt_log);
                 MemoryStream stream = new MemoryStream(data);
                 FileStream sw = new FileStream(logPath2, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-                stream.WriteTo(sw);
-                sw.Close();
-                stream.Close();
-                sw.Dispose();
-                stream.Dispose();
+                try
+                {
+                    stream.WriteTo(sw);
+                }
+                finally
+                {
+                    sw.Close();
+                    stream.Close();
+                    sw.Dispose();
+                    stream.Dispose();
+                }
                 return true;
             }
             catch (Exception)
@@ -146,10 +162,12 @@ namespace AutoUpdate
         {
             Int16 LogKeepDate = logKeepDate;
             DateTime DateTimeNow = DateTime.Now;
-            // Runs only when a write lands exactly on second 0 of a full hour, so pruning depends
-            // on a write happening then.
-            if (DateTimeNow.Minute == 0 && DateTime.Now.Second == 0) //execute 1 Date
+            DateTime lastDate;
+            // Runs on the first write of each day to this folder. The day is noted before the
+            // loop, so the Event write that reports a deletion does not prune the folder again.
+            if (!lastDeleteDate.TryGetValue(path, out lastDate) || lastDate != DateTimeNow.Date) //execute 1 Date
             {
+                lastDeleteDate[path] = DateTimeNow.Date;
                 string[] fileList = Directory.GetFiles(path);
                 foreach (string fileName in fileList)
                 {
@@ -162,8 +180,6 @@ namespace AutoUpdate
                     if (Convert.ToInt32(createDate.ToString("yyyyMMdd", new CultureInfo("en-US"))) < Convert.ToInt32(backupDateString))
                     {
                         File.Delete(fileName); //Delete!
-                        // For files in the Event folder this reenters WriteLogEvent, which reaches
-                        // this same check again.
                         WriteLogEvent("Delete file ->" + fileName);
                     }
                 }

@@ -17,7 +17,7 @@ namespace AutoUpdate
         }
         public static void startService(string ServiceName)
         {
-            ServiceController sc = new ServiceController();
+            using ServiceController sc = new ServiceController();
             sc.ServiceName = ServiceName;
             // Reading Status throws InvalidOperationException if the service does not exist; that
             // happens outside the try block.
@@ -31,14 +31,14 @@ namespace AutoUpdate
                 {
                     // Start the service, and wait until its status is "Running".
                     sc.Start();
-                    // Waits with no timeout, so a service that never reaches Running blocks this
-                    // thread.
-                    sc.WaitForStatus(ServiceControllerStatus.Running);
+                    // A service that does not reach Running within 30 seconds ends the wait with
+                    // a TimeoutException.
+                    sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                     // Display the current service status.
                     _LogHelper.WriteLogEvent("The " + ServiceName + " service status is now set to " + sc.Status.ToString() + ".");
 
                 }
-                catch (System.InvalidOperationException ex)
+                catch (Exception ex) when (ex is System.InvalidOperationException || ex is System.ServiceProcess.TimeoutException)
                 {
                     _LogHelper.WriteLogError("Could not start the " + ServiceName + " service.");
                     _LogHelper.WriteLogError(ex.Message);
@@ -51,7 +51,7 @@ namespace AutoUpdate
         }
         public static void stopService(string ServiceName)
         {
-            ServiceController sc = new ServiceController();
+            using ServiceController sc = new ServiceController();
             sc.ServiceName = ServiceName;
             _LogHelper.WriteLogEvent("The " + ServiceName + " service status is currently set to " + sc.Status.ToString());
 
@@ -63,13 +63,13 @@ namespace AutoUpdate
                 {
                     // Stop the service, and wait until its status is "Stopped".
                     sc.Stop();
-                    // Waits with no timeout, as in startService.
-                    sc.WaitForStatus(ServiceControllerStatus.Stopped);
+                    // Waits at most 30 seconds, as in startService.
+                    sc.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
                     // Display the current service status.
                     _LogHelper.WriteLogEvent("The " + ServiceName + " service status is now set to " + sc.Status.ToString() + ".");
 
                 }
-                catch (System.InvalidOperationException ex)
+                catch (Exception ex) when (ex is System.InvalidOperationException || ex is System.ServiceProcess.TimeoutException)
                 {
                     _LogHelper.WriteLogError("Could not stop the " + ServiceName + " service.");
                     _LogHelper.WriteLogError(ex.Message.ToString());
@@ -83,7 +83,7 @@ namespace AutoUpdate
         }
         public static Boolean serviceIsRunning(string ServiceName)
         {
-            ServiceController sc = new ServiceController();
+            using ServiceController sc = new ServiceController();
             sc.ServiceName = ServiceName;
 
             if (sc.Status == ServiceControllerStatus.Running) { return true; }
@@ -135,11 +135,17 @@ namespace AutoUpdate
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(cmdLine);
                 MemoryStream stream = new MemoryStream(data);
                 FileStream sw = new FileStream(FileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-                stream.WriteTo(sw);
-                sw.Close();
-                stream.Close();
-                sw.Dispose();
-                stream.Dispose();
+                try
+                {
+                    stream.WriteTo(sw);
+                }
+                finally
+                {
+                    sw.Close();
+                    stream.Close();
+                    sw.Dispose();
+                    stream.Dispose();
+                }
 
                 _LogHelper.WriteLogEvent("create file " + FileName);
                 ExecuteBatFile(FileName, WorkingDirectory);
@@ -148,16 +154,19 @@ namespace AutoUpdate
             catch (Exception ex)
             {
                 _LogHelper.WriteLogError("InstallService " + WorkingDirectory + " :" + ex.Message.ToString());
+                throw;
             }
         }
         private static void ExecuteBatFile(string FileName, string WorkingDirectory)
         {
-            System.Diagnostics.Process objP = new System.Diagnostics.Process();
+            using System.Diagnostics.Process objP = new System.Diagnostics.Process();
             objP.StartInfo.FileName = FileName;
             objP.StartInfo.WorkingDirectory = WorkingDirectory;
-            // Launched without waiting, so completion is logged before the install has actually
-            // finished.
+            // Waits for the batch file, so completion is logged only after the install has
+            // finished, and a failed install throws.
             objP.Start();
+            objP.WaitForExit();
+            if (objP.ExitCode != 0) { throw new Exception(FileName + " exited with code " + objP.ExitCode); }
         }
 
         public static string LocalPath()

@@ -13,20 +13,23 @@ namespace WinService.Tests
         }
 
         [Fact]
-        public void FirstReadSeedsConfigIniAndConnectionStringDecryptsTheSeededCredentials()
+        public void FirstReadSeedsConfigIniButNoDatabaseLoginAndConnectionStringDecryptsTheSetLogin()
         {
             File.Delete(IniPath);
 
             Assert.Equal(7, _Config.LogKeepDate());
-            string connection = _Config.ConnectionString();
+            Assert.Equal("Database UserID is not set in Config.ini", Assert.Throws<Exception>(() => _Config.ConnectionString()).Message);
 
-            Assert.Equal(@"Data Source=.\SQLEXPRESS;Initial Catalog=WinPos;User ID=sa;Password=1234", connection);
             string ini = File.ReadAllText(IniPath);
             Assert.Contains("LogKeepDate=7", ini);
-            Assert.Contains("UserID=" + _Encryption.AES_encrypt("sa"), ini);
-            Assert.DoesNotContain("UserID=sa", ini);
-            // A second read takes the stored values.
-            Assert.Equal(connection, _Config.ConnectionString());
+            Assert.Contains("Category=WinPos", ini);
+            Assert.DoesNotContain("UserID=", ini);
+            Assert.DoesNotContain("Password=", ini);
+
+            IniFileHelper.WriteValue("Database", "UserID", _Encryption.AES_encrypt("pos"), IniPath);
+            Assert.Equal("Database Password is not set in Config.ini", Assert.Throws<Exception>(() => _Config.ConnectionString()).Message);
+            IniFileHelper.WriteValue("Database", "Password", _Encryption.AES_encrypt("pos-password"), IniPath);
+            Assert.Equal(@"Data Source=.\SQLEXPRESS;Initial Catalog=WinPos;User ID=pos;Password=pos-password", _Config.ConnectionString());
         }
 
         [Fact]

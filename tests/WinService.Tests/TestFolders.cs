@@ -20,6 +20,8 @@ namespace WinService.Tests
             Prepare();
             string ini = Path.Combine(_Config.WorkingDirectory, "Config.ini");
             IniFileHelper.WriteValue("Database", "Host", "127.0.0.1,14331", ini);
+            IniFileHelper.WriteValue("Database", "UserID", _Encryption.AES_encrypt("test-db-user"), ini);
+            IniFileHelper.WriteValue("Database", "Password", _Encryption.AES_encrypt("test-db-password"), ini);
             IniFileHelper.WriteValue("Kafka", "uri", "http://127.0.0.1:18081/kafka/api/Produce", ini);
             IniFileHelper.WriteValue("Kafka", "appId", "test-app", ini);
             IniFileHelper.WriteValue("Kafka", "appKey", "test-key", ini);
