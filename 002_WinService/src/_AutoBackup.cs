@@ -35,6 +35,11 @@ namespace WinService
         static bool process_dashboard = false;
         static bool process_backup = false;
         /// <summary>
+        /// The minute of the last call; a new minute clears the flags, so each task runs once in
+        /// every minute that its Minute test accepts.
+        /// </summary>
+        static int process_minute = -1;
+        /// <summary>
         /// Runs device sync, dashboard refresh and backup in that order, then pushes one pending
         /// dashboard row. Every step rethrows after logging, so a failure in an early step skips
         /// all later steps in the same call.
@@ -43,6 +48,13 @@ namespace WinService
         {
             try
             {
+                if (DateTime.Now.Minute != process_minute)
+                {
+                    process_minute = DateTime.Now.Minute;
+                    process_devices = false;
+                    process_dashboard = false;
+                    process_backup = false;
+                }
                 if (DateTime.Now.Minute % 1 == 0 && process_devices == false)
                 {
                     // Set before the call so the flag is already true if SyncDevices throws.
@@ -677,49 +689,50 @@ namespace WinService
                 strSQL.Append(" where isnull(sync_to_aws,0)=0");
                 DataTable tb = _DBHelper.OpenDataTable(strSQL.ToString(), "tb");
                 StringBuilder json = new StringBuilder();
-                // Numeric columns are written without quotes and text and date columns with
-                // quotes. A null text column becomes an empty string.
+                // Numeric columns are written without quotes and text and date columns as
+                // escaped JSON strings. A null text column becomes an empty string and a null
+                // numeric column null.
                 if (tb.Rows.Count > 0)
                 {
                     int running = _Function.StringToInt32(tb.Rows[0]["ref_id"].ToString());
                     json.Append("{");
-                    json.Append("\"branch_id\": \"" + tb.Rows[0]["branch_id"].ToString() + "\",");
-                    json.Append("\"query_datetime\":\"" + tb.Rows[0]["query_datetime"].ToString() + "\",");
-                    json.Append("\"receipt\":" + tb.Rows[0]["receipt"].ToString() + ",");
-                    json.Append("\"taxinvoice\":" + tb.Rows[0]["taxinvoice"].ToString() + ",");
-                    json.Append("\"dropoff\":" + tb.Rows[0]["dropoff"].ToString() + ",");
-                    json.Append("\"con_shop\":" + tb.Rows[0]["con_shop"].ToString() + ",");
-                    json.Append("\"con_fastlane\":" + tb.Rows[0]["con_fastlane"].ToString() + ",");
-                    json.Append("\"con_easyship\":" + tb.Rows[0]["con_easyship"].ToString() + ",");
-                    json.Append("\"con_non\":" + tb.Rows[0]["con_non"].ToString() + ",");
-                    json.Append("\"con_scl\":" + tb.Rows[0]["con_scl"].ToString() + ",");
-                    json.Append("\"lasted_receipt\":\"" + tb.Rows[0]["lasted_receipt"].ToString() + "\",");
-                    json.Append("\"lasted_taxinvoice\":\"" + tb.Rows[0]["lasted_taxinvoice"].ToString() + "\",");
-                    json.Append("\"lasted_dropoff\":\"" + tb.Rows[0]["lasted_dropoff"].ToString() + "\",");
-                    json.Append("\"lasted_con_shop\":\"" + tb.Rows[0]["lasted_con_shop"].ToString() + "\",");
-                    json.Append("\"lasted_con_fastlane\":\"" + tb.Rows[0]["lasted_con_fastlane"].ToString() + "\",");
-                    json.Append("\"lasted_con_easyship\":\"" + tb.Rows[0]["lasted_con_easyship"].ToString() + "\",");
-                    json.Append("\"lasted_con_non\":\"" + tb.Rows[0]["lasted_con_non"].ToString() + "\",");
-                    json.Append("\"lasted_con_scl\":\"" + tb.Rows[0]["lasted_con_scl"].ToString() + "\",");
-                    json.Append("\"cash\":" + tb.Rows[0]["cash"].ToString() + ",");
-                    json.Append("\"rabbit\":" + tb.Rows[0]["rabbit"].ToString() + ",");
-                    json.Append("\"credit\":" + tb.Rows[0]["credit"].ToString() + ",");
-                    json.Append("\"credit_bbl\":" + tb.Rows[0]["credit_bbl"].ToString() + ",");
-                    json.Append("\"credit_scb\":" + tb.Rows[0]["credit_scb"].ToString() + ",");
-                    json.Append("\"linepay\":" + tb.Rows[0]["linepay"].ToString() + ",");
-                    json.Append("\"topup\":" + tb.Rows[0]["topup"].ToString() + ",");
-                    json.Append("\"sender\":" + tb.Rows[0]["sender"].ToString() + ",");
-                    json.Append("\"receiver\":" + tb.Rows[0]["receiver"].ToString() + ",");
-                    json.Append("\"cod_amount\":" + tb.Rows[0]["cod_amount"].ToString() + ",");
-                    json.Append("\"cod_surcharge\":" + tb.Rows[0]["cod_surcharge"].ToString() + ",");
-                    json.Append("\"total_services\":" + tb.Rows[0]["total_services"].ToString() + ",");
-                    json.Append("\"total_payment\":" + tb.Rows[0]["total_payment"].ToString() + ",");
-                    json.Append("\"total_surcharge\":" + tb.Rows[0]["total_surcharge"].ToString() + ",");
-                    json.Append("\"opened_datetime\":\"" + tb.Rows[0]["opened_datetime"].ToString() + "\",");
-                    json.Append("\"opened_by\":\"" + tb.Rows[0]["opened_by"].ToString() + "\",");
-                    json.Append("\"closed_datetime\":\"" + tb.Rows[0]["closed_datetime"].ToString() + "\",");
-                    json.Append("\"closed_by\":\"" + tb.Rows[0]["closed_by"].ToString() + "\",");
-                    json.Append("\"ref_id\":" + tb.Rows[0]["ref_id"].ToString() + "");
+                    json.Append("\"branch_id\": " + JsonConvert.ToString(tb.Rows[0]["branch_id"].ToString()) + ",");
+                    json.Append("\"query_datetime\":" + JsonConvert.ToString(tb.Rows[0]["query_datetime"].ToString()) + ",");
+                    json.Append("\"receipt\":" + JsonConvert.ToString(tb.Rows[0]["receipt"]) + ",");
+                    json.Append("\"taxinvoice\":" + JsonConvert.ToString(tb.Rows[0]["taxinvoice"]) + ",");
+                    json.Append("\"dropoff\":" + JsonConvert.ToString(tb.Rows[0]["dropoff"]) + ",");
+                    json.Append("\"con_shop\":" + JsonConvert.ToString(tb.Rows[0]["con_shop"]) + ",");
+                    json.Append("\"con_fastlane\":" + JsonConvert.ToString(tb.Rows[0]["con_fastlane"]) + ",");
+                    json.Append("\"con_easyship\":" + JsonConvert.ToString(tb.Rows[0]["con_easyship"]) + ",");
+                    json.Append("\"con_non\":" + JsonConvert.ToString(tb.Rows[0]["con_non"]) + ",");
+                    json.Append("\"con_scl\":" + JsonConvert.ToString(tb.Rows[0]["con_scl"]) + ",");
+                    json.Append("\"lasted_receipt\":" + JsonConvert.ToString(tb.Rows[0]["lasted_receipt"].ToString()) + ",");
+                    json.Append("\"lasted_taxinvoice\":" + JsonConvert.ToString(tb.Rows[0]["lasted_taxinvoice"].ToString()) + ",");
+                    json.Append("\"lasted_dropoff\":" + JsonConvert.ToString(tb.Rows[0]["lasted_dropoff"].ToString()) + ",");
+                    json.Append("\"lasted_con_shop\":" + JsonConvert.ToString(tb.Rows[0]["lasted_con_shop"].ToString()) + ",");
+                    json.Append("\"lasted_con_fastlane\":" + JsonConvert.ToString(tb.Rows[0]["lasted_con_fastlane"].ToString()) + ",");
+                    json.Append("\"lasted_con_easyship\":" + JsonConvert.ToString(tb.Rows[0]["lasted_con_easyship"].ToString()) + ",");
+                    json.Append("\"lasted_con_non\":" + JsonConvert.ToString(tb.Rows[0]["lasted_con_non"].ToString()) + ",");
+                    json.Append("\"lasted_con_scl\":" + JsonConvert.ToString(tb.Rows[0]["lasted_con_scl"].ToString()) + ",");
+                    json.Append("\"cash\":" + JsonConvert.ToString(tb.Rows[0]["cash"]) + ",");
+                    json.Append("\"rabbit\":" + JsonConvert.ToString(tb.Rows[0]["rabbit"]) + ",");
+                    json.Append("\"credit\":" + JsonConvert.ToString(tb.Rows[0]["credit"]) + ",");
+                    json.Append("\"credit_bbl\":" + JsonConvert.ToString(tb.Rows[0]["credit_bbl"]) + ",");
+                    json.Append("\"credit_scb\":" + JsonConvert.ToString(tb.Rows[0]["credit_scb"]) + ",");
+                    json.Append("\"linepay\":" + JsonConvert.ToString(tb.Rows[0]["linepay"]) + ",");
+                    json.Append("\"topup\":" + JsonConvert.ToString(tb.Rows[0]["topup"]) + ",");
+                    json.Append("\"sender\":" + JsonConvert.ToString(tb.Rows[0]["sender"]) + ",");
+                    json.Append("\"receiver\":" + JsonConvert.ToString(tb.Rows[0]["receiver"]) + ",");
+                    json.Append("\"cod_amount\":" + JsonConvert.ToString(tb.Rows[0]["cod_amount"]) + ",");
+                    json.Append("\"cod_surcharge\":" + JsonConvert.ToString(tb.Rows[0]["cod_surcharge"]) + ",");
+                    json.Append("\"total_services\":" + JsonConvert.ToString(tb.Rows[0]["total_services"]) + ",");
+                    json.Append("\"total_payment\":" + JsonConvert.ToString(tb.Rows[0]["total_payment"]) + ",");
+                    json.Append("\"total_surcharge\":" + JsonConvert.ToString(tb.Rows[0]["total_surcharge"]) + ",");
+                    json.Append("\"opened_datetime\":" + JsonConvert.ToString(tb.Rows[0]["opened_datetime"].ToString()) + ",");
+                    json.Append("\"opened_by\":" + JsonConvert.ToString(tb.Rows[0]["opened_by"].ToString()) + ",");
+                    json.Append("\"closed_datetime\":" + JsonConvert.ToString(tb.Rows[0]["closed_datetime"].ToString()) + ",");
+                    json.Append("\"closed_by\":" + JsonConvert.ToString(tb.Rows[0]["closed_by"].ToString()) + ",");
+                    json.Append("\"ref_id\":" + JsonConvert.ToString(tb.Rows[0]["ref_id"]) + "");
                     json.Append("}");
 
                     ret = SyncApiDashboard(json.ToString());
@@ -838,17 +851,17 @@ namespace WinService
                     string branch_id = tb.Rows[i]["branch_id"].ToString();
                     json.Clear();
                     json.Append("{");
-                    json.Append("\"branch_id\":\"" + branch_id + "\",");
-                    json.Append("\"mac_address\":\"" + tb.Rows[i]["mac_address"].ToString() + "\",");
-                    json.Append("\"computer_name\":\"" + tb.Rows[i]["computer_name"].ToString() + "\",");
-                    json.Append("\"terminal_id\":\"" + tb.Rows[i]["terminal_id"].ToString() + "\",");
-                    json.Append("\"terminal_type\":\"" + tb.Rows[i]["terminal_type"].ToString() + "\",");
-                    // counter_no is written unquoted as a number.
-                    json.Append("\"counter_no\":" + tb.Rows[i]["counter_no"].ToString() + ",");
-                    json.Append("\"counter_name\":\"" + tb.Rows[i]["counter_name"].ToString() + "\",");
-                    json.Append("\"user_online_id\":\"" + tb.Rows[i]["user_online_id"].ToString() + "\",");
-                    json.Append("\"user_online_name\":\"" + tb.Rows[i]["user_online_name"].ToString() + "\",");
-                    json.Append("\"user_online_datetime\":\"" + tb.Rows[i]["user_online_datetime"].ToString() + "\"");
+                    json.Append("\"branch_id\":" + JsonConvert.ToString(branch_id) + ",");
+                    json.Append("\"mac_address\":" + JsonConvert.ToString(tb.Rows[i]["mac_address"].ToString()) + ",");
+                    json.Append("\"computer_name\":" + JsonConvert.ToString(tb.Rows[i]["computer_name"].ToString()) + ",");
+                    json.Append("\"terminal_id\":" + JsonConvert.ToString(tb.Rows[i]["terminal_id"].ToString()) + ",");
+                    json.Append("\"terminal_type\":" + JsonConvert.ToString(tb.Rows[i]["terminal_type"].ToString()) + ",");
+                    // counter_no is written unquoted as a number, or null.
+                    json.Append("\"counter_no\":" + JsonConvert.ToString(tb.Rows[i]["counter_no"]) + ",");
+                    json.Append("\"counter_name\":" + JsonConvert.ToString(tb.Rows[i]["counter_name"].ToString()) + ",");
+                    json.Append("\"user_online_id\":" + JsonConvert.ToString(tb.Rows[i]["user_online_id"].ToString()) + ",");
+                    json.Append("\"user_online_name\":" + JsonConvert.ToString(tb.Rows[i]["user_online_name"].ToString()) + ",");
+                    json.Append("\"user_online_datetime\":" + JsonConvert.ToString(tb.Rows[i]["user_online_datetime"].ToString()) + "");
                     json.Append(" }");
 
                     string api_url = _Config.API_url() + "Devices/" + branch_id;

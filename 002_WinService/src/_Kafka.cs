@@ -98,10 +98,9 @@ namespace WinService
                     // The span is measured from the last failed attempt, because UdpateExportKafka
                     // sets RetryDate to GETDATE() on each failure.
                     TimeSpan t = DateTime.Now - RetryDate;
-                    // These are the components of the span, not its totals, and each one wraps.
-                    // For example, 1h 2m 7s gives hour 1, minute 2, second 7, and 2m 3s gives
-                    // second 3, not 123.
-                    int second = t.Seconds; int minute = t.Minutes; int hour = t.Hours;
+                    // These are the whole totals of the span, so 2m 3s gives second 123 and
+                    // minute 2.
+                    int second = (int)t.TotalSeconds; int minute = (int)t.TotalMinutes; int hour = (int)t.TotalHours;
                     _LogFile.WriteLogEvent("ID : " + ID.ToString());
                     _LogFile.WriteLogEvent("DataType : " + DataType);
                     _LogFile.WriteLogEvent("DataIndex : " + DataIndex);
@@ -1335,7 +1334,7 @@ namespace WinService
         #region SendShipmentDropOff_Cancel
         /// <summary>
         /// The queued DataIndex is a Received_DropOff_No, and it is matched here against
-        /// tb_shipment_drop_off.Received_No.
+        /// tb_shipment_drop_off.Received_DropOff_No.
         /// </summary>
         private static Boolean SendShipmentDropOff_Cancel(String Received_no)
         {
@@ -1346,7 +1345,7 @@ namespace WinService
 
                 String strSql = "";
                 strSql = " select *  from tb_shipment_drop_off as s with(nolock) " +
-                         " where Received_No = '" + SqlText(Received_no) + "' ";
+                         " where Received_DropOff_No = '" + SqlText(Received_no) + "' ";
 
                 DataTable dt_Shipment_Drop_Off = _DBHelper.OpenDataTable(strSql, "tb_Shipment_Drop_Off");
 
@@ -1538,7 +1537,7 @@ namespace WinService
                          " where not exists(select 1 from tb_Export_Kafka as ke with(nolock) where e.Running = ke.Running) " +
                          " and e.Created_Date >= GETDATE()-1 " +
                          " and e.tb_Name in ('tb_ReceivedDropOffHead', 'ReceiptDropoffInfo') " +
-                         " and datepart(minute, (getdate()-e.Created_Date)) > 5 " +
+                         " and e.Created_Date < dateadd(minute, -5, getdate()) " +
                          " ) aa " +
                          " order by aa.Running ";
 

@@ -24,7 +24,7 @@ namespace WinService
         /// </summary>
         public static void startService(string ServiceName)
         {
-            System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController(); ;
+            using System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController(); ;
             service.ServiceName = ServiceName;
             _LogFile.WriteLogEvent("The " + ServiceName + " service status is currently set to " + service.Status.ToString());
 
@@ -34,12 +34,12 @@ namespace WinService
                 try
                 {
                     service.Start();
-                    // WaitForStatus without a timeout blocks until Running is reached, and the
-                    // calling thread hangs if the service never gets there.
-                    service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running);
+                    // A service that does not reach Running within 30 seconds, for example one
+                    // that fails during startup, ends the wait with a TimeoutException.
+                    service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                     _LogFile.WriteLogEvent("The " + ServiceName + " service status is now set to " + service.Status.ToString() + ".");
                 }
-                catch (System.InvalidOperationException ex)
+                catch (System.Exception ex) when (ex is System.InvalidOperationException || ex is System.ServiceProcess.TimeoutException)
                 {
                     _LogFile.WriteLogError("Could not start the " + ServiceName + " service.");
                     _LogFile.WriteLogError(ex.Message);
@@ -58,7 +58,7 @@ namespace WinService
         public static void stopService(string ServiceName)
         {
 
-            System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController();
+            using System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController();
             service.ServiceName = ServiceName;
             _LogFile.WriteLogEvent("The " + ServiceName + " service status is currently set to " + service.Status.ToString());
 
@@ -68,12 +68,12 @@ namespace WinService
                 try
                 {
                     service.Stop();
-                    // The wait here has no timeout, so the call blocks until the service reports
-                    // Stopped.
-                    service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);
+                    // The wait here ends after 30 seconds if the service has not reported
+                    // Stopped by then.
+                    service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
                     _LogFile.WriteLogEvent("The " + ServiceName + " service status is now set to " + service.Status.ToString() + ".");
                 }
-                catch (System.InvalidOperationException ex)
+                catch (System.Exception ex) when (ex is System.InvalidOperationException || ex is System.ServiceProcess.TimeoutException)
                 {
                     _LogFile.WriteLogError("Could not stop the " + ServiceName + " service.");
                     _LogFile.WriteLogError(ex.Message);
@@ -88,7 +88,7 @@ namespace WinService
             
         public static Boolean serviceIsRunning(String ServiceName)
         {
-            System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController();
+            using System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController();
             service.ServiceName = ServiceName;
             if (service.Status == System.ServiceProcess.ServiceControllerStatus.Running)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Amazon.S3;
 using Newtonsoft.Json.Linq;
 
@@ -14,12 +15,16 @@ namespace WinService.Tests
             TestFolders.UseStandIns();
             _DBHelper.Execute("delete from tb_Profile; delete from tb_Devices; delete from tb_User; delete from tb_ReceiptHead; delete from tb_tmp_dashboard; delete from tb_tmp_auto_backup");
             _DBHelper.Execute("insert into tb_Profile (BranchID, BranchName) values ('B001', 'Test branch')");
+            // Devices, sp_get_dashboard and the backup run once a minute: each test starts in a new one.
+            NewMinute();
         }
 
-        /// <summary>
-        /// The first pass of a process runs every job: devices, sp_get_dashboard and the backup run
-        /// once per process, so this is the one test that makes a pass.
-        /// </summary>
+        private static void NewMinute() =>
+            typeof(_AutoBackup).GetField("process_minute", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, -1);
+
+        private static JObject Device(string mac) =>
+            (JObject)JObject.Parse(File.ReadAllText(Path.Combine(TestFolders.HttpData, "devices.json")))[mac];
+
         [Fact]
         public void AServicePassEncryptsShipmentsPutsDevicesUploadsTheBackupAndPostsTheDashboardRow()
         {
@@ -33,7 +38,7 @@ namespace WinService.Tests
 
             Assert.Equal(true, _DBHelper.OpenDataTable("select processed from tb_ShipmentReference where Consignment_No = 'C7'", "tb").Rows[0][0]);
 
-            JObject device = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(TestFolders.HttpData, "devices.json")))["AA-BB-CC"];
+            JObject device = Device("AA-BB-CC");
             Assert.Equal("B001", (string)device["branch_id"]);
             Assert.Equal("Somchai", (string)device["user_online_name"]);
             Assert.Equal("2026-12-01 08:30:00", (string)device["user_online_datetime"]);
@@ -52,6 +57,32 @@ namespace WinService.Tests
             string key = "B001/" + DateTime.Now.ToString("yyyy-MM-dd") + "/" + backup.Rows[0]["filename"];
             var s3 = new AmazonS3Client("test", "test", new AmazonS3Config { ServiceURL = "http://127.0.0.1:14567" });
             Assert.Contains(key, s3.ListObjects("ke-db-shop-backup", "B001/").S3Objects.Select(o => o.Key));
+        }
+
+        [Fact]
+        public void ANewMinuteSyncsDevicesAgainAndQuotesOrNullNumbersStillMakeValidJson()
+        {
+            _DBHelper.Execute("insert into tb_Devices (MacAddress, ComputerName, TerminalID, CounterNo, CounterName, EDCType) values ('DD-01', 'POS \"front\"', 'T1', NULL, 'C:\\counter', 'BBL')");
+            _DBHelper.Execute("insert into tb_tmp_dashboard (branch_id, query_datetime, receipt, cash, opened_by) values ('B001', GETDATE(), 2, NULL, 'Som \"Chai\"')");
+
+            _AutoBackup.ProcessDashboard();
+
+            JObject device = Device("DD-01");
+            Assert.Equal("POS \"front\"", (string)device["computer_name"]);
+            Assert.Equal(@"C:\counter", (string)device["counter_name"]);
+            Assert.Equal(JTokenType.Null, device["counter_no"].Type);
+            DataTable dashboard = _DBHelper.OpenDataTable("select running, sync_to_aws from tb_tmp_dashboard where receipt = 2", "tb");
+            Assert.Equal(true, dashboard.Rows[0]["sync_to_aws"]);
+            JObject posted = JObject.Parse(File.ReadAllLines(Path.Combine(TestFolders.HttpData, "dashboard.jsonl")).Last());
+            Assert.Equal((int)dashboard.Rows[0]["running"], (int)posted["ref_id"]);
+            Assert.Equal("Som \"Chai\"", (string)posted["opened_by"]);
+            Assert.Equal(JTokenType.Null, posted["cash"].Type);
+
+            _DBHelper.Execute("update tb_Devices set ComputerName = 'POS2'");
+            NewMinute();
+            _AutoBackup.ProcessDashboard();
+
+            Assert.Equal("POS2", (string)Device("DD-01")["computer_name"]);
         }
     }
 }

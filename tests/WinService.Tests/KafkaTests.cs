@@ -17,7 +17,8 @@ namespace WinService.Tests
             TestFolders.UseStandIns();
             typeof(_Kafka).GetMethod("CreateTableKAfka", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             _DBHelper.Execute("delete from tb_Export; delete from tb_Export_Kafka; delete from tb_Profile; delete from tb_Shipment; delete from tb_ReceiptHead; " +
-                "delete from tb_ReceiptDetail; delete from tb_BatchHead; delete from tb_CutOffDetail; delete from tb_shipment_drop_off_package");
+                "delete from tb_ReceiptDetail; delete from tb_BatchHead; delete from tb_CutOffDetail; delete from tb_shipment_drop_off_package; " +
+                "delete from tb_shipment_drop_off; delete from tb_ReceivedDropOffHead");
             _DBHelper.Execute("insert into tb_Profile (BranchID, BranchName) values ('B001', 'Test branch')");
             File.Delete(messages);
         }
@@ -56,6 +57,23 @@ namespace WinService.Tests
             Assert.Equal(new[] { "C1", "R001", "B001_P01", "B001_P01" }, sent.Select(m => (string)m["MessageIndex"]));
             Assert.Equal(new[] { "ShipmentInfo", "PaymentInfo", "BatchInfo", "DropOffPackageInfo" }, sent.Select(m => (string)m["body"]["DataType"]));
             Assert.Equal("C1", (string)sent[0]["body"]["Info"]["tb_Shipment"][0]["Consignment_No"]);
+        }
+
+        [Fact]
+        public void AShipmentDropOffCancellationIsSentWithTheDropOffRowsOfItsReceivedNo()
+        {
+            _DBHelper.Execute("insert into tb_ReceivedDropOffHead (Received_No, Received_Date) values ('RD5', GETDATE())");
+            _DBHelper.Execute("insert into tb_shipment_drop_off (consignment_no, Received_No, Received_DropOff_No, created_date) values ('D5', 'SR5', 'RD5', GETDATE())");
+            _DBHelper.Execute("insert into tb_Export (tb_Name, FK, Created_Date) values ('tb_ShipmentDropOff_Cancel', 'RD5', GETDATE())");
+
+            PassOnFiveSecondMark();
+
+            DataTable queue = Queue();
+            Assert.Equal("RD5", queue.Rows[0]["DataIndex"]);
+            Assert.Equal(true, queue.Rows[0]["Exported"]);
+            JObject sent = JObject.Parse(File.ReadAllLines(messages).Single());
+            Assert.Equal("ShipmentDropOff_Cancel", (string)sent["body"]["DataType"]);
+            Assert.Equal("D5", (string)sent["body"]["Info"]["tb_Shipment_Drop_Off"][0]["consignment_no"]);
         }
 
         [Fact]
