@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 top=$PWD
 dotnet build WinService.sln -c Release
-run=$top/002_WinService/bin/Release/net48
+run=$top/WinService/bin/Release/net48
 pids=()
 stop() { kill -TERM "${pids[@]}" 2>/dev/null || true; wait || true; }
 trap stop EXIT
