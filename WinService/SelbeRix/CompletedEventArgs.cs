@@ -1,6 +1,6 @@
 // Completion types of the EDI service proxy (EdiServices): the event-args of the operations that
-// EdiServices.cs and EdiServices.2.cs hold, with the Result that their completion handlers read, and
-// the declarations that the proxy's other events need.
+// EdiServices.cs and EdiServices.Operations.cs hold, with the Result that their completion
+// handlers read, and the declarations that the proxy's other events need.
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
