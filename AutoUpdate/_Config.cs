@@ -51,20 +51,20 @@ namespace AutoUpdate
             {
                 // With no stored value, the last handcheck is taken as 58 minutes ago, and that
                 // same value is seeded into the file.
-                DateTime H = DateTime.Now.AddMinutes(-58);
-                string Hstr = IniFileHelper.ReadValue("SERVER", "handcheck", iniPath, "");
-                if (Hstr == "")
+                DateTime HandCheck = DateTime.Now.AddMinutes(-58);
+                string strHandCheck = IniFileHelper.ReadValue("SERVER", "handcheck", iniPath, "");
+                if (strHandCheck == "")
                 {
-                    Hstr = _Function.DateTimeString(H, "yyyy-MM-dd HH:mm:ss");
-                    IniFileHelper.WriteValue("SERVER", "handcheck", Hstr, iniPath);
+                    strHandCheck = _Function.DateTimeString(HandCheck, "yyyy-MM-dd HH:mm:ss");
+                    IniFileHelper.WriteValue("SERVER", "handcheck", strHandCheck, iniPath);
                 }
                 else
                 {
                     // A stored value that does not match the format parses to 1900-01-01, which
                     // reads as a very old handcheck rather than an error.
-                    H = _Function.StringToDateTime(Hstr, "yyyy-MM-dd HH:mm:ss");
+                    HandCheck = _Function.StringToDateTime(strHandCheck, "yyyy-MM-dd HH:mm:ss");
                 }
-                return H;
+                return HandCheck;
             }
             catch (Exception ex)
             {
@@ -79,8 +79,8 @@ namespace AutoUpdate
         {
             try
             {
-                string x = _Function.DateTimeString(HandCheck, "yyyy-MM-dd HH:mm:ss");
-                IniFileHelper.WriteValue("SERVER", "handcheck", x, iniPath);
+                string strHandCheck = _Function.DateTimeString(HandCheck, "yyyy-MM-dd HH:mm:ss");
+                IniFileHelper.WriteValue("SERVER", "handcheck", strHandCheck, iniPath);
             }
             catch (Exception ex)
             {

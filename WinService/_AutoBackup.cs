@@ -124,13 +124,13 @@ namespace WinService
                 // nothing is uploaded in that case.
                 if (running > 0)
                 {
-                    AmazonS3Client crm_client;
+                    AmazonS3Client s3_client;
 
                     AmazonS3Config s3Config = new AmazonS3Config();
                     s3Config.ServiceURL = _Config.S3_ServiceURL();
 
-                    crm_client = new AmazonS3Client(accessKey, secretKey, s3Config);
-                    if (crm_client != null)
+                    s3_client = new AmazonS3Client(accessKey, secretKey, s3Config);
+                    if (s3_client != null)
                     {
 
 
@@ -142,7 +142,7 @@ namespace WinService
 
                         string keyPrefix = branch_id.ToUpper() + "/" + _Function.DateTimeString(DateTime.Now, "yyyy-MM-dd") + "/"; 
 
-                        TransferUtility fileTransferUtility = new TransferUtility(crm_client);
+                        TransferUtility fileTransferUtility = new TransferUtility(s3_client);
                         DirectoryInfo dir = new DirectoryInfo(strDirectory);
                         FileInfo[] info = dir.GetFiles();
 
@@ -157,7 +157,7 @@ namespace WinService
                         fileTransferUtility.UploadDirectory(request);
                         // The listing is read after the upload, so it can confirm that the new key
                         // exists.
-                        ListObjectsResponse response = crm_client.ListObjects(strBucket, keyPrefix);
+                        ListObjectsResponse response = s3_client.ListObjects(strBucket, keyPrefix);
 
 
                         #region Update Status

@@ -44,10 +44,10 @@ namespace WinService
             // Runs only in a call that falls within second 0 of a minute, so the existence check,
             // CREATE TABLE and history cleanup happen at most a few times a minute rather than on
             // every pass.
-            if (DateTime.Now.Second == 0) { CreateTableKAfka(); ClearKafkaHistory(); }
+            if (DateTime.Now.Second == 0) { CreateTableKafka(); ClearKafkaHistory(); }
             #endregion
 
-            #region Gennerate Data Index
+            #region Generate Data Index
             string strSql = "";
             strSql = "SELECT 1  FROM INFORMATION_SCHEMA.TABLES " +
                                 "WHERE TABLE_SCHEMA = 'dbo' " +
@@ -95,7 +95,7 @@ namespace WinService
                     string DataIndex = dt.Rows[0]["DataIndex"].ToString();
                     int RetryCount = (int)dt.Rows[0]["RetryCount"];
                     DateTime RetryDate = _Function.StringToDateTime(dt.Rows[0]["RetryDate"].ToString(), "yyyy-MM-dd HH:mm:ss.fff");
-                    // The span is measured from the last failed attempt, because UdpateExportKafka
+                    // The span is measured from the last failed attempt, because UpdateExportKafka
                     // sets RetryDate to GETDATE() on each failure.
                     TimeSpan t = DateTime.Now - RetryDate;
                     // These are the whole totals of the span, so 2m 3s gives second 123 and
@@ -125,12 +125,12 @@ namespace WinService
                     {
                         // The row is marked exported before this final send, so it leaves the
                         // queue whatever that send returns. If the send fails,
-                        // UdpateExportKafka(false) still increments RetryCount, but Exported stays
+                        // UpdateExportKafka(false) still increments RetryCount, but Exported stays
                         // 1.
                         if (RetryCount >= 4 && (hour >= 2))
                         {
                             //################ Proceed Cancel #################//
-                            UdpateExportKafka(true, ID);
+                            UpdateExportKafka(true, ID);
                         }
                         sendKafka = true;
                     }
@@ -183,7 +183,7 @@ namespace WinService
                         _LogFile.WriteLogEvent("Result : " + blnResult.ToString());
                         // True marks the row exported. False increments RetryCount and stamps
                         // RetryDate, which drives the retry timing above.
-                        UdpateExportKafka(blnResult, ID);
+                        UpdateExportKafka(blnResult, ID);
 
                         // The batch stops at the first failure. The failed row now has RetryCount
                         // >= 1, so the next pass goes through the retry branch, and later rows
@@ -207,7 +207,7 @@ namespace WinService
         /// False increments RetryCount, treating NULL as 0, and sets RetryDate to now. A database
         /// error is logged and swallowed, so the row keeps its previous state.
         /// </summary>
-        private static void UdpateExportKafka(Boolean bln, int ID)
+        private static void UpdateExportKafka(Boolean bln, int ID)
         {
             string strSql = "";
             try
@@ -1471,7 +1471,7 @@ namespace WinService
         /// Creates the queue table when it is missing. Exported and RetryCount are nullable, and
         /// readers treat NULL as 0, so a fresh row counts as not exported and never retried.
         /// </summary>
-        private static void CreateTableKAfka()
+        private static void CreateTableKafka()
         {
             try
             {
@@ -1547,11 +1547,11 @@ namespace WinService
                 {
                     // StringToInt32 is given the Running value as text, and that result is what is
                     // written back into every inserted row.
-                    int runnning = _Function.StringToInt32(dt.Rows[0]["Running"].ToString());
+                    int running = _Function.StringToInt32(dt.Rows[0]["Running"].ToString());
                     string DataKey = dt.Rows[0]["DataKey"].ToString();
                     string DataIndex = dt.Rows[0]["DataIndex"].ToString();
 
-                    _LogFile.WriteLogEvent("Kafka.Running :" + runnning.ToString());
+                    _LogFile.WriteLogEvent("Kafka.Running :" + running.ToString());
                     _LogFile.WriteLogEvent("Kafka.DataKey :" + DataKey);
                     _LogFile.WriteLogEvent("Kafka.DataIndex :" + DataIndex);
 
@@ -1562,42 +1562,42 @@ namespace WinService
                         // If the receipt has no detail rows, this inserts nothing, and only
                         // ReceiptInfo is queued.
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " select distinct " + runnning.ToString() + " as Running," +
+                                 " select distinct " + running.ToString() + " as Running," +
                                  "'ShipmentInfo' as DataType," +
                                  "d.Consignment_No as DataIndex," +
                                  "getdate() as CreatedDate " +
                                  "from tb_ReceiptDetail as d with(nolock) where d.ReceiptNo = '" + SqlText(DataIndex) + "';";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + running.ToString());
 
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'ReceiptInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'ReceiptInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + running.ToString());
                     }
                     else if (DataKey == "Pickup")
                     {
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'BatchInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'BatchInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + running.ToString());
 
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'DropOffPackageInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'DropOffPackageInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [BatchInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [BatchInfo] -> Running :" + running.ToString());
                     }
                     else if (DataKey == "Receipt_Cancel")
                     {
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'ReceiptCancelInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'ReceiptCancelInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + running.ToString());
                     }
                     else if ((DataKey == "tb_ReceivedDropOffHead") || (DataKey == "ReceiptDropoffInfo"))
                     {
@@ -1605,27 +1605,27 @@ namespace WinService
                         // queues the receipt itself. The shipments get lower IDs and are sent
                         // first.
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " select distinct " + runnning.ToString() + " as Running," +
+                                 " select distinct " + running.ToString() + " as Running," +
                                  "'ShipmentDropOffInfo' as DataType," +
                                  "d.ConsignmentNo as DataIndex," +
                                  "getdate() as CreatedDate " +
                                  "from tb_ReceivedDropOffDetail as d with(nolock) where d.Received_No = '" + SqlText(DataIndex) + "';";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + running.ToString());
 
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'ReceiptDropOffInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'ReceiptDropOffInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + running.ToString());
                     }
                     else if (DataKey == "tb_ShipmentDropOff_Cancel")
                     {
                         // Inserts one row per distinct Received_DropOff_No among the drop-off
                         // shipments for this receipt. If no shipment matches, nothing is queued.
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                            " select distinct " + runnning.ToString() + " as Running," +
+                            " select distinct " + running.ToString() + " as Running," +
                             " 'ShipmentDropOff_Cancel' as DataType, s.Received_DropOff_No as DataIndex," +
                             "  getdate() as CreatedDate " +
                             " from tb_shipment_drop_off as s with(nolock) " +
@@ -1636,38 +1636,38 @@ namespace WinService
 
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + running.ToString());
                     }
                     else if (DataKey == "tb_ReceivedDropOffHead_Cancel")
                     {
                         // Queues the receipt only if its head row still exists.
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " select distinct " + runnning.ToString() + " as Running," +
+                                 " select distinct " + running.ToString() + " as Running," +
                                  "'ReceivedDropOffHead_Cancel' as DataType," +
                                  "d.Received_No as DataIndex," +
                                  "getdate() as CreatedDate " +
                                  "from tb_ReceivedDropOffHead as d with(nolock) where d.Received_No = '" + SqlText(DataIndex) + "';";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentInfo] -> Running :" + running.ToString());
                     }
                     else if (DataKey == "Shipment_Cancel")
                     {
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'ShipmentCancelInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'ShipmentCancelInfo','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentCancelInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ShipmentCancelInfo] -> Running :" + running.ToString());
                     }
                     else
                     {
                         // Any other key is stored as the DataType itself. When SendDataToKafka
                         // sees a type it does not know, it logs it and marks it exported.
                         strSql = " insert into tb_Export_Kafka (Running, DataType, DataIndex, CreatedDate) " +
-                                 " values (" + runnning.ToString() + ",'" + SqlText(DataKey) + "','" + SqlText(DataIndex) + "',GETDATE()) ";
+                                 " values (" + running.ToString() + ",'" + SqlText(DataKey) + "','" + SqlText(DataIndex) + "',GETDATE()) ";
                         _DBHelper.Execute(strSql);
 
-                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + runnning.ToString());
+                        _LogFile.WriteLogEvent("Kafka.GenerateDataIndex [ReceiptInfo] -> Running :" + running.ToString());
                     }
                 }
                 #endregion

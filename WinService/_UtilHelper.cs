@@ -177,14 +177,14 @@ namespace WinService
                 // Encoding.UTF8.GetBytes writes no BOM, so cmd does not see stray bytes at the
                 // start of the first command.
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(cmdLine);
-                MemoryStream streamBufer = new MemoryStream(data);
+                MemoryStream streamBuffer = new MemoryStream(data);
 
                 FileStream fsw = new FileStream(installfile, FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-                streamBufer.WriteTo(fsw);
+                streamBuffer.WriteTo(fsw);
                 fsw.Close();
-                streamBufer.Close();
+                streamBuffer.Close();
                 fsw.Dispose();
-                streamBufer.Dispose();
+                streamBuffer.Dispose();
 
                 _LogFile.WriteLogEvent("create file " + installfile);
 

@@ -15,7 +15,7 @@ namespace WinService.Tests
         public KafkaTests()
         {
             TestFolders.UseStandIns();
-            typeof(_Kafka).GetMethod("CreateTableKAfka", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            typeof(_Kafka).GetMethod("CreateTableKafka", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             _DBHelper.Execute("delete from tb_Export; delete from tb_Export_Kafka; delete from tb_Profile; delete from tb_Shipment; delete from tb_ReceiptHead; " +
                 "delete from tb_ReceiptDetail; delete from tb_BatchHead; delete from tb_CutOffDetail; delete from tb_shipment_drop_off_package; " +
                 "delete from tb_shipment_drop_off; delete from tb_ReceivedDropOffHead");
