@@ -174,8 +174,7 @@ namespace AutoUpdate
 
                 // Values are concatenated unescaped, so a semicolon inside any of them would split
                 // the connection string.
-                string DBStr = "Data Source=" + host + ";Initial Catalog=" + category + ";User ID=" + _Encryption.AES_decrypt(userid) + ";Password=" + _Encryption.AES_decrypt(pwd);
-                return DBStr;
+                return "Data Source=" + host + ";Initial Catalog=" + category + ";User ID=" + _Encryption.AES_decrypt(userid) + ";Password=" + _Encryption.AES_decrypt(pwd);
             }
             catch (Exception ex)
             {
@@ -189,8 +188,7 @@ namespace AutoUpdate
         /// </summary>
         public static string POSAgentVersion()
         {
-            string productVersion = IniFileHelper.ReadValue("POSAgent", "productVersion", iniPath, "");
-            return productVersion;
+            return IniFileHelper.ReadValue("POSAgent", "productVersion", iniPath, "");
         }
         /// <summary>
         /// Kafka gateway endpoint and credentials

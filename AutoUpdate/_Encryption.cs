@@ -57,8 +57,7 @@ namespace AutoUpdate
                 // disposing flushes the final padded block.
                 encryptedBytes = memStream.ToArray();
             }
-            var encstr = Convert.ToBase64String(encryptedBytes);
-            return encstr;
+            return Convert.ToBase64String(encryptedBytes);
         }
         public static string AES_decrypt(string Input)
         {
@@ -86,8 +85,7 @@ namespace AutoUpdate
                 }
                 decryptedBytes = memStream.ToArray();
             }
-            var decstr = Encoding.UTF8.GetString(decryptedBytes);
-            return decstr;
+            return Encoding.UTF8.GetString(decryptedBytes);
         }
     }
 }

@@ -54,8 +54,7 @@ namespace AutoUpdate
             {
                 // The format must match exactly, for example "2024-01-31 08:05:00" with
                 // "yyyy-MM-dd HH:mm:ss".
-                var dtDateTime = DateTime.ParseExact(strDateTime, strFormat, new CultureInfo("en-US"));
-                return dtDateTime;
+                return DateTime.ParseExact(strDateTime, strFormat, new CultureInfo("en-US"));
             }
             catch
             {
@@ -72,9 +71,7 @@ namespace AutoUpdate
             {
                 // Fixed culture so the output does not depend on the machine's calendar settings
                 // and can be read back by StringToDateTime.
-                CultureInfo idDateFormat = new CultureInfo("en-US");
-                string strDateTime = dateTime.ToString(strFormat, idDateFormat);
-                return strDateTime;
+                return dateTime.ToString(strFormat, new CultureInfo("en-US"));
             }
             catch
             {

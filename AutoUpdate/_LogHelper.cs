@@ -160,7 +160,6 @@ namespace AutoUpdate
         /// </summary>
         private static void DeleteLogHelper(string path)
         {
-            Int16 LogKeepDate = logKeepDate;
             DateTime DateTimeNow = DateTime.Now;
             DateTime lastDate;
             // Runs on the first write of each day to this folder. The day is noted before the
@@ -173,7 +172,7 @@ namespace AutoUpdate
                 {
                     DateTime createDate = File.GetCreationTime(fileName);
                     // Convert the backup date in to a string.
-                    DateTimeNow = DateTime.Now.AddDays(-LogKeepDate);
+                    DateTimeNow = DateTime.Now.AddDays(-logKeepDate);
                     string backupDateString = DateTimeNow.ToString("yyyyMMdd", new CultureInfo("en-US"));
                     // Dates are compared as yyyyMMdd integers, so a file created 8 days ago is
                     // deleted and one created 7 days ago is kept.

@@ -196,8 +196,7 @@ namespace AutoUpdate
                 string iniPath = @"D:\Program Files\Jalratro Express (Thailand)\POS\Config.ini";
                 // Reads a different Config.ini, from the POS install folder; a missing key returns
                 // an empty string.
-                string host = IniFileHelper.ReadValue("DATABASE", "dbServer", iniPath, "");
-                return host;
+                return IniFileHelper.ReadValue("DATABASE", "dbServer", iniPath, "");
             }
             catch (Exception ex)
             {

@@ -162,7 +162,6 @@ namespace WinService
 
                         #region Update Status
                         StringBuilder strSQL = new StringBuilder();
-                        strSQL.Clear();
                         strSQL.Append("SELECT filename FROM tb_tmp_auto_backup WHERE running=" + running);
                         DataTable tb = _DBHelper.OpenDataTable(strSQL.ToString(), "tb");
                         if (tb.Rows.Count > 0)
@@ -538,7 +537,6 @@ namespace WinService
                 string json = _Function.DataSetToJson(dsData);
                 
                 dsData.Dispose();
-                string compress = String.Empty;
                 // The file name has the form branch-yyyyMMdd-HHmmss.txt. A second run within the
                 // same second would produce the same name, which is why an existing file is
                 // deleted first.
@@ -641,7 +639,6 @@ namespace WinService
 
 
                 StringBuilder strSQL = new StringBuilder();
-                strSQL.Clear();
                 strSQL.Append(" SELECT top(1) branch_id");
                 strSQL.Append(" ,convert(varchar,query_datetime,120) as query_datetime");
                 strSQL.Append(" ,receipt");
@@ -819,7 +816,6 @@ namespace WinService
 
 
                 StringBuilder strSQL = new StringBuilder();
-                strSQL.Clear();
                 strSQL.Append(" SELECT ");
                 // The branch is read from tb_Profile for every row. This subquery must return a
                 // single row or the query fails.
@@ -849,7 +845,6 @@ namespace WinService
                     { 
                     StringBuilder json = new StringBuilder();
                     string branch_id = tb.Rows[i]["branch_id"].ToString();
-                    json.Clear();
                     json.Append("{");
                     json.Append("\"branch_id\":" + JsonConvert.ToString(branch_id) + ",");
                     json.Append("\"mac_address\":" + JsonConvert.ToString(tb.Rows[i]["mac_address"].ToString()) + ",");

@@ -64,7 +64,6 @@ namespace WinService
             }
             catch (Exception ex)
             {
-                string rs = "{\"error\":\"" + ex.Message.ToString() + "\"}";
                 _LogFile.WriteLogError("ShipmentReference.PendingProcess : " + ex.Message.ToString());
             }
         }
@@ -98,7 +97,6 @@ namespace WinService
             }
             catch (Exception ex)
             {
-                string rs = "{\"error\":\"" + ex.Message.ToString() + "\"}";
                 _LogFile.WriteLogError("ShipmentReference.ShipmentToBeProcess : " + ex.Message.ToString());
             }
 
@@ -143,7 +141,6 @@ namespace WinService
             }
             catch (Exception ex)
             {
-                string rs = "{\"error\":\"" + ex.Message.ToString() + "\"}";
                 _LogFile.WriteLogError("ShipmentReference.SendUpdateToServer : " + ex.Message.ToString());
             }
         }

@@ -24,7 +24,7 @@ namespace WinService
         /// </summary>
         public static void startService(string ServiceName)
         {
-            using System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController(); ;
+            using System.ServiceProcess.ServiceController service = new System.ServiceProcess.ServiceController();
             service.ServiceName = ServiceName;
             _LogFile.WriteLogEvent("The " + ServiceName + " service status is currently set to " + service.Status.ToString());
 

@@ -38,8 +38,8 @@ namespace WinService.Model.POSMasterData
     public class modMasterBlockSize
     {
         /// <summary>
-        /// Both this and modMasterBlockSize keep rows under "Result"; type names differ from the
-        /// capacity row so they can share the namespace.
+        /// Both this and modMasterPostalcodeCapacity keep rows under "Result"; type names differ
+        /// from the capacity row so they can share the namespace.
         /// </summary>
         public List<ResultBlockSize> Result { get; set; }
     }
